@@ -1,0 +1,8 @@
+using Nanoray.EnumByNameSourceGenerator;
+
+namespace Nickel.Essentials;
+
+[
+    EnumByName(typeof(Spr), ParseStrategy = EnumByNameParseStrategy.DictionaryCache),
+]
+internal static partial class StableSpr;
