@@ -3,8 +3,6 @@
 namespace Nickel.Essentials;
 
 
-[Nanoray.EnumByNameSourceGenerator.EnumByName(typeof(Spr), Nanoray.EnumByNameSourceGenerator.EnumByNameParseStrategy.DictionaryCache)]
-[global::System.CodeDom.Compiler.GeneratedCode("Nanoray.EnumByNameSourceGenerator.EnumByNameSourceGenerator", "1.0.0")]
 internal static partial class StableSpr
 {
 	public static Spr characters_riggs_riggs_gun_0 { get { return __ObtainEnumValue0("characters_riggs_riggs_gun_0"); } }

@@ -7,8 +7,6 @@ namespace Nickel.Essentials;
 
 #pragma warning disable IDE1006
 
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Nanoray.EnumByNameSourceGenerator.EnumByNameSourceGenerator", "1.0.0")]
-[global::Nanoray.EnumByNameSourceGenerator.EnumByName(typeof(global::Spr), global::Nanoray.EnumByNameSourceGenerator.EnumByNameParseStrategy.DictionaryCache)]
 internal static partial class StableSpr
 {
     private static global::Spr __ObtainEnumValue0(string name)

@@ -3,5 +3,4 @@ using Nanoray.EnumByNameSourceGenerator;
 namespace Nickel.Essentials;
 
 /// <summary>Provides real-time access to the ID of known sprites using <c>StableSpr.sprite_name</c>.</summary>
-[EnumByName(typeof(global::Spr), EnumByNameParseStrategy.DictionaryCache)]
 internal static partial class StableSpr;

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 
 namespace Nickel.Essentials;
 
-[EnumByName(typeof(Spr), EnumByNameParseStrategy.DictionaryCache)]
-[GeneratedCode("Nanoray.EnumByNameSourceGenerator.EnumByNameSourceGenerator", "1.0.0")]
 internal static partial class StableSpr
 {
     public static Spr icons_powerdriveAlt => __ObtainEnumValue0("icons_powerdriveAlt");

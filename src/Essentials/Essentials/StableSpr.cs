@@ -4,9 +4,7 @@ using Nanoray.EnumByNameSourceGenerator;
 #nullable enable
 namespace Nickel.Essentials;
 
-[EnumByName(typeof(Spr), EnumByNameParseStrategy.DictionaryCache)]
 // ReSharper disable InconsistentNaming
-[GeneratedCode("Nanoray.EnumByNameSourceGenerator.EnumByNameSourceGenerator", "1.0.0")]
 internal static partial class StableSpr
 {
   public static Spr effects_shieldHit_shieldHit_39 => __ObtainEnumValue0("effects_shieldHit_shieldHit_39");

@@ -7,6 +7,13 @@ public enum EnumByNameParseStrategy
 	Lazy,
 	DictionaryCache,
 }
+
+[global::System.AttributeUsage(global::System.AttributeTargets.Class)]
+public sealed class EnumByNameAttribute(global::System.Type enumType, EnumByNameParseStrategy parseStrategy) : global::System.Attribute
+{
+	public global::System.Type EnumType { get; } = enumType;
+	public EnumByNameParseStrategy ParseStrategy { get; } = parseStrategy;
+}
 }
 
 namespace Nickel.Essentials

@@ -1,8 +1,0 @@
-using Nanoray.EnumByNameSourceGenerator;
-
-namespace Nickel.Essentials;
-
-[
-    EnumByName(typeof(Spr), ParseStrategy = EnumByNameParseStrategy.DictionaryCache),
-]
-internal static partial class StableSpr;
