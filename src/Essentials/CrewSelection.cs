@@ -1,16 +1,11 @@
 using HarmonyLib;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Nickel.Essentials;
 
 internal static class CrewSelection
 {
-	private const int CharactersPerRow = 2;
-	private const int RowsPerPage = 4;
-
-	private static int FirstShownRow;
+	private static readonly ListPaging Paging = new(itemsPerStep: 2, stepsPerPage: 4);
 
 	public static void ApplyPatches(Harmony harmony)
 	{
@@ -26,25 +21,17 @@ internal static class CrewSelection
 	}
 
 	private static void NewRunOptions_OnEnter_Postfix()
-		=> FirstShownRow = 0;
+		=> Paging.ScrollToStart();
 
 	private static void NewRunOptions_Render_Prefix(NewRunOptions __instance, out List<Deck> __state)
 	{
-		FirstShownRow = Math.Clamp(FirstShownRow - Input.scrollY, 0, GetMaxFirstShownRow(__instance.allChars.Count));
 		__state = __instance.allChars;
-		__instance.allChars = [.. __state.Skip(FirstShownRow * CharactersPerRow).Take(RowsPerPage * CharactersPerRow)];
+		__instance.allChars = Paging.ScrollAndGetShownItems(__state);
 	}
 
 	private static void NewRunOptions_Render_Postfix(NewRunOptions __instance, G g, List<Deck> __state)
 	{
 		__instance.allChars = __state;
-		var maxFirstShownRow = GetMaxFirstShownRow(__state.Count);
-		if (FirstShownRow > 0)
-			g.Button(new(StableUK.btn_move_left), StableSpr.icons_moveLeft, null, () => FirstShownRow = Math.Max(FirstShownRow - RowsPerPage, 0));
-		if (FirstShownRow < maxFirstShownRow)
-			g.Button(new(StableUK.btn_move_right), StableSpr.icons_moveRight, null, () => FirstShownRow = Math.Min(FirstShownRow + RowsPerPage, maxFirstShownRow));
+		Paging.DrawArrows(g, __state.Count);
 	}
-
-	private static int GetMaxFirstShownRow(int characterCount)
-		=> Math.Max((characterCount + CharactersPerRow - 1) / CharactersPerRow - RowsPerPage, 0);
 }

@@ -1,15 +1,11 @@
 using HarmonyLib;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Nickel.Essentials;
 
 internal static class MemorySelection
 {
-	private const int CharactersShown = 6;
-
-	private static int FirstShownCharacter;
+	private static readonly ListPaging Paging = new(itemsPerStep: 1, stepsPerPage: 6);
 
 	public static void ApplyPatches(Harmony harmony)
 	{
@@ -25,25 +21,17 @@ internal static class MemorySelection
 	}
 
 	private static void Vault_OnEnter_Postfix()
-		=> FirstShownCharacter = 0;
+		=> Paging.ScrollToStart();
 
 	private static void Vault_Render_Prefix(Vault __instance, out List<Deck> __state)
 	{
-		FirstShownCharacter = Math.Clamp(FirstShownCharacter - Input.scrollY, 0, GetMaxFirstShownCharacter(__instance.charsWithMemories.Count));
 		__state = __instance.charsWithMemories;
-		__instance.charsWithMemories = [.. __state.Skip(FirstShownCharacter).Take(CharactersShown)];
+		__instance.charsWithMemories = Paging.ScrollAndGetShownItems(__state);
 	}
 
 	private static void Vault_Render_Postfix(Vault __instance, G g, List<Deck> __state)
 	{
 		__instance.charsWithMemories = __state;
-		var maxFirstShownCharacter = GetMaxFirstShownCharacter(__state.Count);
-		if (FirstShownCharacter > 0)
-			g.Button(new(StableUK.btn_move_left), StableSpr.icons_moveLeft, null, () => FirstShownCharacter = Math.Max(FirstShownCharacter - CharactersShown, 0));
-		if (FirstShownCharacter < maxFirstShownCharacter)
-			g.Button(new(StableUK.btn_move_right), StableSpr.icons_moveRight, null, () => FirstShownCharacter = Math.Min(FirstShownCharacter + CharactersShown, maxFirstShownCharacter));
+		Paging.DrawArrows(g, __state.Count);
 	}
-
-	private static int GetMaxFirstShownCharacter(int characterCount)
-		=> Math.Max(characterCount - CharactersShown, 0);
 }
