@@ -20,7 +20,6 @@ public enum UK
 
 public enum Deck
 {
-	colorless,
 	dizzy,
 	riggs,
 	peri,
@@ -65,7 +64,7 @@ public sealed record Button(UIKey key, Spr? sprite, string? text, Action onMouse
 
 public sealed class G
 {
-	public Route? route;
+	private Route? route;
 	public readonly List<string> drawnText = [];
 	public readonly List<Button> buttons = [];
 
