@@ -62,9 +62,10 @@ internal static class CardCodexFiltering
 
 	private static string GetDeckName(Deck deck)
 	{
-		if (DB.currentLocale.strings.TryGetValue($"char.{deck.Key()}", out var localizedName))
+		var deckKey = deck.Key();
+		if (DB.currentLocale.strings.TryGetValue($"char.{deckKey}", out var localizedName))
 			return ColorTagRegex.Instance.Replace(localizedName, "$1");
-		var trailingWord = TrailingWordRegex.Instance.Match(deck.Key());
+		var trailingWord = TrailingWordRegex.Instance.Match(deckKey);
 		return trailingWord.Success ? trailingWord.Value : ((int)deck).ToString();
 	}
 }
