@@ -311,7 +311,7 @@ internal static class WordCharHelpers
 
 	internal static readonly bool s_hasTimeout = s_defaultTimeout != Regex.InfiniteMatchTimeout;
 
-	internal static readonly SearchValues<char> s_asciiExceptWordChars = SearchValues.Create("");
+	internal static readonly SearchValues<char> s_asciiExceptWordChars = SearchValues.Create("\0\u0001\u0002\u0003\u0004\u0005\u0006\a\b\t\n\v\f\r\u000e\u000f\u0010\u0011\u0012\u0013\u0014\u0015\u0016\u0017\u0018\u0019\u001a\u001b\u001c\u001d\u001e\u001f !\"#$%&'()*+,-./:;<=>?@[\\]^`{|}~\u007f");
 
 	/// <summary>Searches for the first index of any character that is a word character.</summary>
 	/// <param name="span">The span to search.</param>

@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions.Generated;
+
 namespace Essentials.Tests;
 
 public sealed class CardCodexFilteringTests : LoadedModTests
@@ -75,4 +77,8 @@ public sealed class CardCodexFilteringTests : LoadedModTests
 		this.Frame();
 		Assert.Equal(["Dizzy", "Robot", "101"], this.g.buttons.Select(button => button.text));
 	}
+
+	[Fact]
+	public void TheSearchForAKeysLastWordSkipsCharactersThatAreNoWordCharacters()
+		=> Assert.Equal(2, "::Robot".AsSpan().IndexOfAnyWordChar());
 }
