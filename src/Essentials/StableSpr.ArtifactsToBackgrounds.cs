@@ -1,5 +1,3 @@
-using System;
-
 namespace Nickel.Essentials;
 
 // ReSharper disable RedundantNameQualifier MergeCastWithTypeCheck InconsistentNaming JoinDeclarationAndInitializer CheckNamespace PartialTypeWithSinglePart

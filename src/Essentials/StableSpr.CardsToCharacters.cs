@@ -1,8 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Collections.Concurrent;
-using System.Collections.Immutable;
-using System.Diagnostics.CodeAnalysis;
-
 namespace Nickel.Essentials;
 
 #nullable enable

@@ -1,5 +1,3 @@
-using System.CodeDom.Compiler;
-
 namespace Nickel.Essentials;
 
 internal static partial class StableSpr

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using Nanoray.EnumByNameSourceGenerator;
-
 #nullable enable
 namespace Nickel.Essentials;
 

@@ -1,6 +1,4 @@
 #nullable enable
-using Nanoray.EnumByNameSourceGenerator;
-using System.CodeDom.Compiler;
 
 namespace Nickel.Essentials;
 

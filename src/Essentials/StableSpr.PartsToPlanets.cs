@@ -1,6 +1,5 @@
 #nullable enable
 using System.Collections.Generic;
-using System.CodeDom.Compiler;
 
 namespace Nickel.Essentials;
 
